@@ -1,0 +1,1 @@
+<%@ Application Inherits="TelerikMvcAppClientApiRazor.MvcApplication" Language="C#" %>
