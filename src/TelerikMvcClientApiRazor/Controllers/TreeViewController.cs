@@ -21,7 +21,7 @@ namespace TelerikMvcClientApiRazor.Controllers
 
             var pages = GetWikiPages();
             // Each distinct category becomes one node under the single root.
-            var categories = (from WikiPage wp in pages select wp.Category).Distinct();
+            var categories = (from wp in pages select wp.Category).Distinct();
 
             foreach (string category in categories)
             {
@@ -29,7 +29,7 @@ namespace TelerikMvcClientApiRazor.Controllers
                 rootItem.Items.Add(subItem);
 
                 // Pages are matched to a category by exact, case-sensitive string equality.
-                var filteredPages = pages.Cast<WikiPage>().Where(wp => wp.Category == category);
+                var filteredPages = pages.Where(wp => wp.Category == category);
 
                 foreach (WikiPage page in filteredPages)
                 {
